@@ -1,0 +1,16 @@
+ using UnityEngine; 
+ [System.Serializable] 
+ public class PinCounter : MonoBehaviour { 
+     [System.NonSerialized]
+     static System.Int32 counter;
+     void OnTriggerExit (Collider collision) {
+         // Counts each exit, so a pin leaving twice is counted twice.
+         if (collision.gameObject.name == "Pin") counter++;
+     } 
+     public static int getCounter() { 
+         return counter; 
+     } 
+     public static void resetCounter() { 
+         counter = 0;
+     } 
+ } 
