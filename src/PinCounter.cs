@@ -3,9 +3,9 @@
  public class PinCounter : MonoBehaviour { 
      [System.NonSerialized]
      static System.Int32 counter;
-     void OnTriggerExit (Collider collision) {
+     void OnTriggerExit (Collider other) {
          // Counts each exit, so a pin leaving twice is counted twice.
-         if (collision.gameObject.name == "Pin") counter++;
+         if (other.gameObject.name == "Pin") counter++;
      } 
      public static int getCounter() { 
          return counter; 
