@@ -2,7 +2,7 @@
  [System.Serializable] 
  public class PinCounter : MonoBehaviour { 
      [System.NonSerialized]
-     static System.Int32 counter;
+     static int counter;
      void OnTriggerExit (Collider other) {
          // Counts each exit, so a pin leaving twice is counted twice.
          if (other.gameObject.name == "Pin") counter++;
